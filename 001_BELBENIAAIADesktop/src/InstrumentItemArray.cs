@@ -14,8 +14,6 @@ namespace BELBENIA.AIA.Desktop
 
         public InstrumentItemArray()
         {
-            // The list lives only in the constructor and is never copied into _ItemArray, so
-            // ItemArray stays null.
             List<object> InstList = new List<object>();
             InstrumentData data=new InstrumentData();
             data.MainNr = "1000";
@@ -47,6 +45,7 @@ namespace BELBENIA.AIA.Desktop
             data.Desc = "Teszt";
             data.Class = "1000";
             InstList.Add(data);
+            _ItemArray = InstList.ToArray();
         }
 
         
