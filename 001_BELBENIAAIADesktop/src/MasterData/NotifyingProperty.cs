@@ -1,15 +1,16 @@
-using System.ComponentModel;
+using System;
 
 namespace BELBENIA.AIA.Desktop.MasterData
 {
     /// <summary>
-    /// A single value that tells when it changes, so a control bound to Value follows it.
+    /// A single value that tells when it changes: ValueChanged follows the PropertyNameChanged naming
+    /// that data binding listens to, so a control bound to Value follows it.
     /// </summary>
-    public class NotifyingProperty : INotifyPropertyChanged
+    public class NotifyingProperty
     {
         private object _Value;
 
-        public event PropertyChangedEventHandler PropertyChanged;
+        public event EventHandler ValueChanged;
 
         public object Value
         {
@@ -17,8 +18,8 @@ namespace BELBENIA.AIA.Desktop.MasterData
             set
             {
                 _Value = value;
-                if (PropertyChanged != null)
-                    PropertyChanged(this, new PropertyChangedEventArgs("Value"));
+                if (ValueChanged != null)
+                    ValueChanged(this, EventArgs.Empty);
             }
         }
     }
