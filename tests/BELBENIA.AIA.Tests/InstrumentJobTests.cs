@@ -129,6 +129,13 @@ namespace BELBENIA.AIA.Tests
             Save();
             Assert.Equal(picture, (byte[])LoadDetail("1001", "0")[ViewConstants.cFieldImage]);
 
+            // A stored picture's ID may lie past the 16-bit range.
+            string data = Environment.GetEnvironmentVariable(TestSystem.DataVariable);
+            File.WriteAllText(data, File.ReadAllText(data).Replace("IMAGE_ID=\"0000000001\"", "IMAGE_ID=\"0000040000\""));
+            LoadDetail("1001", "0");
+            Save();
+            Assert.Equal(picture, (byte[])LoadDetail("1001", "0")[ViewConstants.cFieldImage]);
+
             _ViewModel.ImageDelete();
             Save();
             row = LoadDetail("1001", "0");

@@ -281,7 +281,7 @@ namespace BELBENIA.AIA.Desktop.MasterData
             // are uploaded. Any other value, including empty, sends just the ID with a zero-length
             // image, so no picture bytes are uploaded.
             if (viewModel.DsInstrumentDataDetail.Tables["InstrumentDetail"].Rows[0]["ImageID"].ToString() != "" &&
-                Convert.ToInt16(viewModel.DsInstrumentDataDetail.Tables["InstrumentDetail"].Rows[0]["ImageID"])==0)
+                Convert.ToInt64(viewModel.DsInstrumentDataDetail.Tables["InstrumentDetail"].Rows[0]["ImageID"])==0)
             {
                 // ImageSize is sent as given and is not checked against the length of the byte
                 // array.
