@@ -109,6 +109,13 @@ namespace Milevio.RFC.Connection
                 message = ex.Message;
                 connectionOpened = false;
             }
+            finally
+            {
+                // A fresh connection belongs to this test alone, so it is released here; the shared
+                // one is still handed to other callers.
+                if (!_UseOneConnection && connection != null)
+                    connection.Dispose();
+            }
         }
     }
 }

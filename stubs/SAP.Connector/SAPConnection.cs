@@ -1,8 +1,10 @@
 // Stand-in for SAP's .NET connector (see README): a connection is a logon to the in-process SAP
 // system of SAPSystem.cs.
+using System;
+
 namespace SAP.Connector
 {
-    public class SAPConnection
+    public class SAPConnection : IDisposable
     {
         private readonly Destination _Destination;
         private bool _IsOpen;
@@ -40,6 +42,11 @@ namespace SAP.Connector
         public void Close()
         {
             _IsOpen = false;
+        }
+
+        public void Dispose()
+        {
+            Close();
         }
     }
 }
