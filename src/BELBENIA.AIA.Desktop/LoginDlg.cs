@@ -65,11 +65,7 @@ namespace BELBENIA.AIA.Desktop
                 dest.Username = tbUserName.Text;
                 dest.Password = tbPass.Text;
 
-                IConnectionProvider conProv = null;
-
-                conProv = new BaseConnectionProvider(dest);
-
-                return conProv;
+                return new BaseConnectionProvider(dest);
             }
             catch (Exception)
             {

@@ -59,10 +59,8 @@ namespace BELBENIA.AIA.Desktop.MasterData
         public void ChangeColumnValueHandler(DataSet ds, DataColumnChangeEventArgs e)
         {
             try {
-                // The new row is never added to the table. The next line replaces it, so the
-                // method only ever works on row 0.
-                DataRow dsRow = ds.Tables["InstrumentDetail"].NewRow();
-                dsRow = ds.Tables["InstrumentDetail"].Rows[0];
+                // The method only ever works on row 0.
+                DataRow dsRow = ds.Tables["InstrumentDetail"].Rows[0];
                 switch (e.Column.ColumnName)
                 {
                     // A changed vendor number makes the cached name stale. Clearing it means a

@@ -86,7 +86,7 @@ namespace BELBENIA.AIA.Desktop.MasterData
                 InstrumentRemoteServices srvMasterData = new InstrumentRemoteServices();
                 srvMasterData.Connection = _ConProv.GetConnection();
 
-                BAPIRET2 ret = new BAPIRET2();
+                BAPIRET2 ret;
 
                 srvMasterData.ZAIA_INSTRUMENT_UPDATE(uploadStr, out ret);
 
