@@ -13,14 +13,15 @@ using Xunit;
 namespace BELBENIA.AIA.Tests
 {
     /// <summary>
-    /// The jobs of the main window, through the controller and view model as Instrument joins them.
+    /// What the main window does (search, detail, edit, save and picture), through the controller
+    /// and view model as Instrument joins them.
     /// </summary>
-    public class InstrumentJobTests
+    public class InstrumentWindowTests
     {
         private readonly InstrumentDataController _Controller;
         private readonly InstrumentDataViewModel _ViewModel;
 
-        public InstrumentJobTests()
+        public InstrumentWindowTests()
         {
             TestSystem.Reset();
             _Controller = new InstrumentDataController();
